@@ -1,9 +1,11 @@
 using HtmlAgilityPack;
+using HtmlDocument = HtmlAgilityPack.HtmlDocument;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Linq;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
@@ -23,10 +25,10 @@ namespace Olshop_Scraper
 
         private int page;
         private string url;
-        private string baseUrl = "https://www.bukalapak.com/products/s?from=omnisearch&page=&search%5Bkeywords%5D=";
-        private string UrlLazada = "http://www.lazada.co.id/catalog/?page=&q=";
-        private string UrlLazadaCategory = "http://www.lazada.co.id/?page=";
-        private string UrlTokopedia = "https://ace.tokopedia.com/search/product/v3?st=product&q=&scheme=https&device=desktop&source=search&rows=&unique_id=8c5ccdb482bb76bd91579aea3060c3a9&catalog_rows=10&page=&start=0&ob=23&full_domain=www.tokopedia.com";
+        private string baseUrl = ConfigurationManager.AppSettings["baseUrl"];
+        private string UrlLazada = ConfigurationManager.AppSettings["UrlLazada"];
+        private string UrlLazadaCategory = ConfigurationManager.AppSettings["UrlLazadaCategory"];
+        private string UrlTokopedia = ConfigurationManager.AppSettings["UrlTokopedia"];
         private int[] top;
         private int[] highest;
         private int topCount = 0;
@@ -73,51 +75,64 @@ namespace Olshop_Scraper
             bool i = NetworkInterface.GetIsNetworkAvailable();
             if (i)
             {
-                try
+                checkUpdate();
+            }
+        }
+
+        /// <summary>
+        /// Reads the server's version and offers the download when it differs from this one. Returns
+        /// true only when both versions are equal.
+        /// </summary>
+        internal bool checkUpdate()
+        {
+            try
+            {
+                string urlRemoteUpdateInfo = ConfigurationManager.AppSettings["urlRemoteUpdateInfo"];
+                string remoteNewExeName = "Olshop-Scraper.zip";
+                string update;
+                string serverVersionName = "Version.txt";
+                WebRequest wrVersion = WebRequest.Create(urlRemoteUpdateInfo + serverVersionName);
+                WebResponse response = wrVersion.GetResponse();
+                System.IO.Stream resStream = response.GetResponseStream();
+                StreamReader sr = new StreamReader(resStream);
+                update = sr.ReadLine();
+                // Any difference from the server string counts as an update, whether it is
+                // older or newer. A null from an empty file also differs.
+                if (this.getVersion() != update)
                 {
-                    string urlRemoteUpdateInfo = "https://updates.example/Olshop/";
-                    string remoteNewExeName = "Olshop-Scraper.zip";
-                    string update;
-                    string serverVersionName = "Version.txt";
-                    WebRequest wrVersion = WebRequest.Create(urlRemoteUpdateInfo + serverVersionName);
-                    WebResponse response = wrVersion.GetResponse();
-                    System.IO.Stream resStream = response.GetResponseStream();
-                    StreamReader sr = new StreamReader(resStream);
-                    update = sr.ReadLine();
-                    // Any difference from the server string counts as an update, whether it is
-                    // older or newer. A null from an empty file also differs.
-                    if (this.getVersion() != update)
+                    DialogResult result = MessageBox.Show("Versi baru telah tersedia!\nSilahkan melakukan pembaruan aplikasi.", 
+                        "Update Utility", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+
+                    if (result == DialogResult.Yes)
                     {
-                        DialogResult result = MessageBox.Show("Versi baru telah tersedia!\nSilahkan melakukan pembaruan aplikasi.", 
-                            "Update Utility", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+                        WebClient cl = new WebClient();
+                        // The zip is downloaded fully into memory before the save dialog
+                        // opens. Cancelling the dialog discards it.
+                        var data = cl.DownloadData(urlRemoteUpdateInfo + remoteNewExeName);
 
-                        if (result == DialogResult.Yes)
+                        if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                         {
-                            WebClient cl = new WebClient();
-                            // The zip is downloaded fully into memory before the save dialog
-                            // opens. Cancelling the dialog discards it.
-                            var data = cl.DownloadData(urlRemoteUpdateInfo + remoteNewExeName);
-
-                            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                            using (System.IO.FileStream fs = System.IO.File.Create(saveFileDialog1.FileName))
                             {
-                                using (System.IO.FileStream fs = System.IO.File.Create(saveFileDialog1.FileName))
-                                {
-                                    fs.Write(data, 0, data.Length);
-                                    MessageBox.Show("Silahkan melakukan replace pada lokasi Olshop Scraper dengan file baru",
-                            "Update Utility", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                }
-                            }                           
-                        }
+                                fs.Write(data, 0, data.Length);
+                                MessageBox.Show("Silahkan melakukan replace pada lokasi Olshop Scraper dengan file baru",
+                        "Update Utility", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            }
+                        }                           
                     }
                 }
-                catch (Exception ex)
-                {
-                    // Any failure during the check or download only shows a message, and the form
-                    // stays usable.
-                    MessageBox.Show(ex.Message.ToString() + "\nTetapi Anda dapat melanjutkan", "Tidak Bisa Terhubung Ke Server", 
-                        MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
+
+                return this.getVersion() == update;
             }
+            catch (Exception ex)
+            {
+                // Any failure during the check or download only shows a message, and the form
+                // stays usable.
+                MessageBox.Show(ex.Message.ToString() + "\nTetapi Anda dapat melanjutkan", "Tidak Bisa Terhubung Ke Server", 
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
+            return false;
         }
 
         private void txtFromPage_TextChanged(object sender, EventArgs e)
@@ -643,14 +658,13 @@ namespace Olshop_Scraper
                 {
                     Console.WriteLine(ex.Message);
 
-                    // From here on, the catalog URL is used. The retry below advances i again, so
-                    // the failed page and the retried page both count toward the page total.
+                    // From here on, the catalog URL is used. The retry below fetches the same page
+                    // number i from the catalog URL.
                     lzdVer = 2;
 
                     try
                     {
                         priceProduct.Clear();
-                        i++;
                         if (lzdVer == 1)
                         {
                             url = this.UrlLazadaCategory;
@@ -1198,7 +1212,7 @@ namespace Olshop_Scraper
                         HtmlWeb web = new HtmlWeb();
                         // Product links from the search page are site-relative paths, so the host
                         // is prefixed.
-                        HtmlDocument document = web.Load(@"https://bukalapak.com" + this.urlProduct);
+                        HtmlDocument document = web.Load(ConfigurationManager.AppSettings["BukalapakHost"] + this.urlProduct);
                         var dtp = document.DocumentNode.SelectNodes("//div[@class='js-collapsible-product-detail qa-pd-description u-txt--break-all']").ToList();
 
                         foreach (var link in document.DocumentNode.SelectNodes("//a[@class='c-user-identification__name qa-seller-name']"))
@@ -1268,7 +1282,7 @@ namespace Olshop_Scraper
                     else if (radioLazada.Checked)
                     {
                         HtmlWeb web = new HtmlWeb();
-                        HtmlDocument document = web.Load(@"http://lazada.co.id" + this.urlProduct);
+                        HtmlDocument document = web.Load(ConfigurationManager.AppSettings["LazadaDetailHost"] + this.urlProduct);
                         lblStatus.Text = "Status: Penampilan produk sukses!";
                         try
                         {
@@ -1351,9 +1365,9 @@ namespace Olshop_Scraper
         private void btnView_Click(object sender, EventArgs e)
         {
             if(radioBukalapak.Checked)
-                Process.Start(@"https://bukalapak.com" + this.urlProduct);
+                Process.Start(ConfigurationManager.AppSettings["BukalapakHost"] + this.urlProduct);
             else if(radioLazada.Checked)
-                Process.Start(@"https://lazada.co.id" + this.urlProduct);
+                Process.Start(ConfigurationManager.AppSettings["LazadaHost"] + this.urlProduct);
             else if(radioTokopedia.Checked)
                 openWebLink(this.urlProduct);
         }
@@ -1423,7 +1437,7 @@ namespace Olshop_Scraper
                 {
                     // The seller href from the Bukalapak detail page is relative, so the host is
                     // prefixed.
-                    Process.Start(@"https://bukalapak.com" + this.linkPelapak);
+                    Process.Start(ConfigurationManager.AppSettings["BukalapakHost"] + this.linkPelapak);
                 }
             }
             else if(radioTokopedia.Checked)
