@@ -1224,6 +1224,7 @@ namespace Olshop_Scraper
             this.pictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pictureBox.TabIndex = 3;
             this.pictureBox.TabStop = false;
+            this.pictureBox.WaitOnLoad = true;
             this.pictureBox.Click += new System.EventHandler(this.pictureBox_Click);
             // 
             // groupBox4

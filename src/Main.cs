@@ -96,6 +96,7 @@ namespace Olshop_Scraper
                 System.IO.Stream resStream = response.GetResponseStream();
                 StreamReader sr = new StreamReader(resStream);
                 update = sr.ReadLine();
+                response.Close();
                 // Any difference from the server string counts as an update, whether it is
                 // older or newer. A null from an empty file also differs.
                 if (this.getVersion() != update)
@@ -841,6 +842,9 @@ namespace Olshop_Scraper
         {
             try
             {
+                // getHighTop has already filled rawPrice from the same rows, so each row's price
+                // is counted once.
+                rawPrice.Clear();
                 for (int t = 0; t < listView.Items.Count; t++)
                 {
                     string mPrice = listView.Items[t].SubItems[2].Text;
@@ -1018,8 +1022,8 @@ namespace Olshop_Scraper
 
                 top = rawPrice.ToArray();
 
-                // The highest prices are taken from the same rawPrice list that getLowTop also
-                // fills. The top ten descending are candidates for five slots.
+                // The highest prices are taken from rawPrice, which getLowTop clears and fills
+                // again. The top ten descending are candidates for five slots.
                 this.highest = top.OrderByDescending(item => item).Take(10).ToArray();
 
                 foreach (int h in this.highest)
