@@ -14,7 +14,7 @@ SERVER=$!
 trap 'kill $SERVER; rm -rf "$OLSHOP_STUB_STATE"' EXIT
 sleep 1
 kill -0 $SERVER || { echo "the stand-in servers did not start (ports $PORT and $((PORT + 1)) in use?)"; exit 1; }
-RUNNER=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+RUNNER=${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 RUN=(timeout 1200 mono "$RUNNER" "$BIN/Olshop_Scraper.Tests.dll" -noshadow -xml "$OLSHOP_STUB_STATE/results.xml" "$@")
 if [ -n "$DISPLAY" ]; then "${RUN[@]}" && ok=0 || ok=$?; else xvfb-run -a "${RUN[@]}" && ok=0 || ok=$?; fi
 [ -f "$OLSHOP_STUB_STATE/results.xml" ] && python3 - "$OLSHOP_STUB_STATE/results.xml" <<'PY'
