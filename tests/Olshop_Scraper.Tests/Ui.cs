@@ -85,11 +85,6 @@ namespace Olshop_Scraper.Tests
             return text == null ? form.Name : form.Text + ": " + text.GetValue(form);
         }
 
-        public static bool IsMessageBox(Form form, string caption)
-        {
-            return form.GetType().Name == "MessageBoxForm" && form.Text == caption;
-        }
-
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
