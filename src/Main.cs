@@ -37,8 +37,7 @@ namespace Olshop_Scraper
         private int lowCount = 0;
         private string urlProduct;
         /// <summary>
-        /// The row count per Tokopedia request is multiplied by the page number when the URL is
-        /// built.
+        /// The number of rows asked for in each Tokopedia request, that is the page size.
         /// </summary>
         private int row = 36;
         private readonly string Version = "1.0.0.2";
@@ -429,9 +428,9 @@ namespace Olshop_Scraper
                     string url = UrlTokopedia;                 
                     string keywords = txtKeyword.Text;
                     keywords = keywords.Replace(" ", "+");
-                    // Each empty placeholder is filled by replacing its "name=" text. The row
-                    // count grows with the page number: page 2 asks for 36 * 2 = 72 rows.
-                    url = UrlTokopedia.Replace("page=", "page=" + x).Replace("&rows=", "&rows=" + (row * x)).Replace("&q=", "&q=" + keywords);
+                    // Each empty placeholder is filled by replacing its "name=" text. Every page
+                    // asks for the same 36 rows.
+                    url = UrlTokopedia.Replace("page=", "page=" + x).Replace("&rows=", "&rows=" + (row)).Replace("&q=", "&q=" + keywords);
 
                     using (WebClient client = new WebClient())
                     {
@@ -465,8 +464,8 @@ namespace Olshop_Scraper
                                     imageProduct.Add(products.image_url);
                                     linkPlpk.Add(products.shop.url);
 
-                                    // When labels are null, rows[3] keeps whatever the previous
-                                    // product left in it.
+                                    // When labels are null, the status is empty.
+                                    rows[3] = null;
                                     if(products.labels != null)
                                     {
                                         string labels = string.Join(", ", products.labels);
@@ -772,7 +771,7 @@ namespace Olshop_Scraper
                     }
 
                     // If the retry also fails, the finish block runs here and again after the loop
-                    // ends. Both runs reset the same controls.
+                    // ends. Both runs fill the same controls with the same values.
                     this.Invoke((MethodInvoker)(() =>
                     {
                         try
@@ -843,8 +842,9 @@ namespace Olshop_Scraper
             try
             {
                 // getHighTop has already filled rawPrice from the same rows, so each row's price
-                // is counted once.
+                // is counted once. The slots are filled from the first again.
                 rawPrice.Clear();
+                lowCount = 0;
                 for (int t = 0; t < listView.Items.Count; t++)
                 {
                     string mPrice = listView.Items[t].SubItems[2].Text;
@@ -1012,6 +1012,9 @@ namespace Olshop_Scraper
         {
             try
             {
+                // The prices and slots start afresh, so a second run fills the same panel.
+                rawPrice.Clear();
+                topCount = 0;
                 for (int t = 0; t < listView.Items.Count; t++)
                 {
                     string mPrice = listView.Items[t].SubItems[2].Text;
@@ -1291,8 +1294,8 @@ namespace Olshop_Scraper
                         try
                         {
                             // If the first seller path finds nothing, ToList on null throws. Only
-                            // then does the catch try the alternative path and show the stored
-                            // rating.
+                            // then does the catch try the alternative path. The stored rating is
+                            // shown after either path.
                             var seller = document.DocumentNode.SelectNodes("//div[@class='basic-info__main']//div[@class='basic-info__name']").ToList();
                             foreach (var mSel in seller)
                             {
@@ -1306,18 +1309,18 @@ namespace Olshop_Scraper
                             {
                                 lblPelapak.Text = mSel.InnerText;
                             }
+                        }
 
-                            // SelectedIndices is read at run time, so it reflects the selection
-                            // when the Invoke runs, not when the click happened.
-                            int prod = listView.SelectedIndices[0];
-                            if (ratings[prod] != "0")
-                            {
-                                lblRating.Text = "+" + ratings[prod] + " (" + ulasan[prod] + ")";
-                            }
-                            else
-                            {
-                                lblRating.Text = string.Empty;
-                            }
+                        // SelectedIndices is read at run time, so it reflects the selection
+                        // when the Invoke runs, not when the click happened.
+                        int prod = listView.SelectedIndices[0];
+                        if (ratings[prod] != "0")
+                        {
+                            lblRating.Text = "+" + ratings[prod] + " (" + ulasan[prod] + ")";
+                        }
+                        else
+                        {
+                            lblRating.Text = string.Empty;
                         }
                     }
                     else if(radioTokopedia.Checked)

@@ -165,7 +165,8 @@ class Handler(BaseHTTPRequestHandler):
         return "<html><body>%s<p>%s</p></body></html>" % (seller, html.escape(p["description"]))
 
     def tokopedia_search(self, query):
-        start, rows = int(query.get("start") or 0), int(query.get("rows") or 0)
+        # Page `page` (from 1) holds `rows` products, counted from `start`, which the program keeps at 0.
+        page, start, rows = int(query.get("page") or 1), int(query.get("start") or 0), int(query.get("rows") or 0)
         base = self.base() + "/tokopedia"
         products = [{
             "name": p["name"], "price": "Rp " + dotted(p["price"]), "rating": p["rating"],
@@ -173,7 +174,7 @@ class Handler(BaseHTTPRequestHandler):
             "image_url": "%s/img/%s.jpg" % (self.base(), p["slug"]),
             "shop": {"name": p["seller"], "url": "%s/shop/%s" % (base, slug(p["seller"]))},
             "labels": [{"title": p["label"]}] if p["label"] else None,
-        } for p in search(query.get("q", ""))[start:start + rows]]
+        } for p in search(query.get("q", ""))[start + (page - 1) * rows:start + page * rows]]
         self.send(json.dumps({"data": {"products": products}}), "application/json")
 
 

@@ -65,13 +65,13 @@ namespace Olshop_Scraper.Tests
                 Assert.Equal(HandphoneTop, ui.Panel("Top"));
                 Assert.Equal(HandphoneLow, ui.Panel("Low"));
 
-                // The seller inside basic-info__main: the rating is not shown.
+                // The seller inside basic-info__main, with the rating from the search page.
                 ui.Select(0);
                 Assert.Equal("http://localhost:8765/img/samsung-galaxy-a14.jpg", Ui.Find<PictureBox>(ui.Main, "pictureBox").ImageLocation);
                 Assert.Equal("Handphone Samsung Galaxy A14", ui.Text("lblProduk"));
                 Assert.Equal("Gadget Murah", ui.Text("lblPelapak"));
                 Assert.Equal("\nHandphone Samsung Galaxy A14...", ui.Text("lblDeskripsi"));
-                Assert.Equal(string.Empty, ui.Text("lblRating"));
+                Assert.Equal("+4.7 (310)", ui.Text("lblRating"));
 
                 // The seller as a link: the rating and reviews from the search page are shown.
                 ui.Select(1);
@@ -83,17 +83,28 @@ namespace Olshop_Scraper.Tests
         }
 
         [Fact]
-        public void Lazada_keyword_that_is_no_category_shows_the_catalog_search_from_its_first_page()
+        public void Lazada_keyword_that_is_no_category_shows_the_catalog_search_from_its_first_page_and_only_its_products_in_the_panels()
         {
             Ui.Run(ui =>
             {
-                ui.Search("Lazada", "sepatu", 1);
+                // The stand-in has one page of "samsung"; the failed page 2 runs the finish twice.
+                ui.Search("Lazada", "samsung", 2);
                 Assert.Equal("Status: Pencarian sukses!", ui.Text("lblStatus"));
                 Assert.Equal(new[]
                 {
-                    "1 | Sepatu Lari Nike Revolution 6 | Rp699,000", "2 | Sepatu Adidas Duramo 10 | Rp799,000",
-                    "3 | Sepatu Compass Gazelle Low | Rp398,000", "4 | Sepatu Ventela Public | Rp279,000",
+                    "1 | Handphone Samsung Galaxy A14 | Rp2,199,000", "2 | Handphone Samsung Galaxy A54 | Rp5,499,000",
+                    "3 | Laptop Samsung Galaxy Book 3 | Rp12,499,000",
                 }, ui.Rows());
+                Assert.Equal(new[]
+                {
+                    "Laptop Samsung Galaxy Book 3 (3) Rp12,499,000", "Handphone Samsung Galaxy A54 (2) Rp5,499,000",
+                    "Handphone Samsung Galaxy A14 (1) Rp2,199,000", "  ", "  ",
+                }, ui.Panel("Top"));
+                Assert.Equal(new[]
+                {
+                    "Handphone Samsung Galaxy A14 (1) Rp2,199,000", "Handphone Samsung Galaxy A54 (2) Rp5,499,000",
+                    "Laptop Samsung Galaxy Book 3 (3) Rp12,499,000", "  ", "  ",
+                }, ui.Panel("Low"));
             });
         }
 
@@ -102,24 +113,30 @@ namespace Olshop_Scraper.Tests
         {
             Ui.Run(ui =>
             {
+                // Pages of 4 rather than 36, so the 6 laptops take both pages.
+                typeof(Main).GetField("row", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ui.Main, 4);
                 ui.Search("Tokopedia", "laptop", 2);
                 Assert.Equal("Status: Pencarian sukses!", ui.Text("lblStatus"));
                 Assert.Equal(new[] { "No", "Nama Produk", "Harga", "Pelapak", "Status" }, ui.Columns());
-                var rows = ui.Rows();
-                // Page 2 asks for twice the rows from the same start, so page 1 comes again.
-                Assert.Equal(12, rows.Count);
-                Assert.Equal("1 | Laptop Asus VivoBook 14 | Rp7,299,000 | Asus Store | Cashback", rows[0]);
-                Assert.Equal("3 | Laptop Lenovo IdeaPad Slim 3 | Rp6,799,000 | Toko Laptop Jaya | Grosir", rows[2]);
-                Assert.Equal("12 | Laptop Samsung Galaxy Book 3 | Rp12,499,000 | Samsung Official | Official Store", rows[11]);
+                // Each product once, in catalog order; one without labels has no Status.
                 Assert.Equal(new[]
                 {
-                    "Laptop Asus ROG Strix G15 (8) Rp18,999,000", "Laptop Samsung Galaxy Book 3 (12) Rp12,499,000",
-                    "Laptop Acer Aspire 5 (10) Rp8,299,000", "Laptop Asus VivoBook 14 (7) Rp7,299,000", "Laptop Lenovo IdeaPad Slim 3 (9) Rp6,799,000",
+                    "1 | Laptop Asus VivoBook 14 | Rp7,299,000 | Asus Store | Cashback",
+                    "2 | Laptop Asus ROG Strix G15 | Rp18,999,000 | Toko Laptop Jaya",
+                    "3 | Laptop Lenovo IdeaPad Slim 3 | Rp6,799,000 | Toko Laptop Jaya | Grosir",
+                    "4 | Laptop Acer Aspire 5 | Rp8,299,000 | Acer Official",
+                    "5 | Laptop HP 14s | Rp5,999,000 | Toko Laptop Jaya | Cashback",
+                    "6 | Laptop Samsung Galaxy Book 3 | Rp12,499,000 | Samsung Official | Official Store",
+                }, ui.Rows());
+                Assert.Equal(new[]
+                {
+                    "Laptop Asus ROG Strix G15 (2) Rp18,999,000", "Laptop Samsung Galaxy Book 3 (6) Rp12,499,000",
+                    "Laptop Acer Aspire 5 (4) Rp8,299,000", "Laptop Asus VivoBook 14 (1) Rp7,299,000", "Laptop Lenovo IdeaPad Slim 3 (3) Rp6,799,000",
                 }, ui.Panel("Top"));
                 Assert.Equal(new[]
                 {
-                    "Laptop HP 14s (11) Rp5,999,000", "Laptop Lenovo IdeaPad Slim 3 (9) Rp6,799,000", "Laptop Asus VivoBook 14 (7) Rp7,299,000",
-                    "Laptop Acer Aspire 5 (10) Rp8,299,000", "Laptop Samsung Galaxy Book 3 (12) Rp12,499,000",
+                    "Laptop HP 14s (5) Rp5,999,000", "Laptop Lenovo IdeaPad Slim 3 (3) Rp6,799,000", "Laptop Asus VivoBook 14 (1) Rp7,299,000",
+                    "Laptop Acer Aspire 5 (4) Rp8,299,000", "Laptop Samsung Galaxy Book 3 (6) Rp12,499,000",
                 }, ui.Panel("Low"));
 
                 ui.Select(1);
