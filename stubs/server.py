@@ -101,7 +101,7 @@ class Handler(BaseHTTPRequestHandler):
         if parts[:2] == ["lazada-id", "catalog"]:
             return self.send(self.lazada_search(page_of(search(query.get("q", "")), page)))
         if parts[:1] == ["tokopedia"] and parts[1:] == ["search", "product", "v3"]:
-            return self.tokopedia_search(query)
+            return self.tokopedia_search(query, page)
         product = by_slug(parts[2]) if len(parts) == 3 and parts[1] == "p" else None
         if product and parts[0] == "bukalapak":
             return self.send(self.bukalapak_product(product))
@@ -164,9 +164,9 @@ class Handler(BaseHTTPRequestHandler):
             seller = '<a class="basic-info__name" href="/shop/%s">%s</a>' % (slug(p["seller"]), name)
         return "<html><body>%s<p>%s</p></body></html>" % (seller, html.escape(p["description"]))
 
-    def tokopedia_search(self, query):
+    def tokopedia_search(self, query, page):
         # Page `page` (from 1) holds `rows` products, counted from `start`, which the program keeps at 0.
-        page, start, rows = int(query.get("page") or 1), int(query.get("start") or 0), int(query.get("rows") or 0)
+        start, rows = int(query.get("start") or 0), int(query.get("rows") or 0)
         base = self.base() + "/tokopedia"
         products = [{
             "name": p["name"], "price": "Rp " + dotted(p["price"]), "rating": p["rating"],
