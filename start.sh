@@ -1,7 +1,6 @@
 #!/usr/bin/env bash
 # Builds Olshop Scraper and starts it against the stand-in servers of stubs/ (see README.md).
 set -e
-export LC_ALL=C.UTF-8
 cd "$(dirname "$0")"
 PORT=8765
 STATE=${OLSHOP_STUB_STATE:-$PWD/stubs/state}

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Net.NetworkInformation;
@@ -147,8 +148,8 @@ namespace Olshop_Scraper
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            // Both fields must be non-empty. A non-numeric page still throws at int.Parse below.
-            if (txtKeyword.Text != string.Empty && txtPage.Text != string.Empty)
+            // The keyword must be non-empty and the page a whole number.
+            if (txtKeyword.Text != string.Empty && int.TryParse(txtPage.Text, out _))
             {
                 btnView.Enabled = false;
                 urlProduct = string.Empty;
@@ -348,10 +349,10 @@ namespace Olshop_Scraper
                             this.Invoke((MethodInvoker)(() =>
                             {
                                 lblStatus.Text = "Status: " + count + " produk ditemukan...";
-                                // Maximum is raised to one above the current count before Value is
-                                // incremented, so Value never exceeds Maximum.
+                                // Maximum and Value are both set to one above the current count,
+                                // so a row that failed before counting leaves no excess behind.
                                 progressLoading.Maximum = count + 1;
-                                progressLoading.Value += 1;
+                                progressLoading.Value = count + 1;
                                 rows[0] = productName[h].InnerText;
                                 rows[0] = rows[0].Replace("&amp;", "");
                                 string haha = priceProduct[h].ToString();
@@ -445,7 +446,7 @@ namespace Olshop_Scraper
                                 {
                                     lblStatus.Text = "Status: " + count + " produk ditemukan...";
                                     progressLoading.Maximum = count + 1;
-                                    progressLoading.Value += 1;
+                                    progressLoading.Value = count + 1;
                                     rows[0] = products.name;
                                     string price = products.price;
                                     // Strips "Rp " and the '.' thousands separators. For example,
@@ -638,7 +639,7 @@ namespace Olshop_Scraper
                             {
                                 lblStatus.Text = "Status: " + count + " produk ditemukan...";
                                 progressLoading.Maximum = count + 1;
-                                progressLoading.Value += 1;
+                                progressLoading.Value = count + 1;
                                 rows[0] = productName[h].InnerText.Trim();
                                 rows[0] = rows[0].Replace("&amp;", "");
                                 string haha = priceProduct[h].ToString();
@@ -746,7 +747,7 @@ namespace Olshop_Scraper
                                 {
                                     lblStatus.Text = "Status: " + count + " produk ditemukan...";
                                     progressLoading.Maximum = count + 1;
-                                    progressLoading.Value += 1;
+                                    progressLoading.Value = count + 1;
                                     rows[0] = productName[h].InnerText.Trim();
                                     rows[0] = rows[0].Replace("&amp;", "");
                                     string haha = priceProduct[h].ToString();
@@ -848,11 +849,11 @@ namespace Olshop_Scraper
                 for (int t = 0; t < listView.Items.Count; t++)
                 {
                     string mPrice = listView.Items[t].SubItems[2].Text;
-                    // The displayed price is turned back into an int. This strips "Rp" and the ','
-                    // group separator written by N0, so "Rp12,500" gives 12500. It only parses
-                    // when the current culture groups digits with a comma.
+                    // The displayed price is turned back into an int. This strips "Rp" and any ','
+                    // written by N0, and the current culture's group separator is allowed, so
+                    // "Rp12,500" and "Rp12.500" both give 12500.
                     mPrice = mPrice.Replace("Rp", "").Replace(",", "");
-                    int pck = int.Parse(mPrice);
+                    int pck = int.Parse(mPrice, NumberStyles.AllowThousands);
                     rawPrice.Add(pck);
                 }
 
@@ -1019,7 +1020,7 @@ namespace Olshop_Scraper
                 {
                     string mPrice = listView.Items[t].SubItems[2].Text;
                     mPrice = mPrice.Replace("Rp", "").Replace(",", "");
-                    int pck = int.Parse(mPrice);
+                    int pck = int.Parse(mPrice, NumberStyles.AllowThousands);
                     rawPrice.Add(pck);
                 }
 

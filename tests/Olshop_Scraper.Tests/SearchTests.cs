@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -147,16 +149,44 @@ namespace Olshop_Scraper.Tests
                 Assert.Equal("\nRyzen 7, RTX 3060, layar 144Hz untuk gaming....", ui.Text("lblDeskripsi"));
                 Assert.Equal("+4.89 (77)", ui.Text("lblRating"));
                 Assert.Equal("Status: Penampilan produk sukses!", ui.Text("lblStatus"));
+
+                // A price past int's range fails its row, and the rows after it are still listed.
+                ui.Search("Tokopedia", "emas", 1);
+                Assert.Equal(new[]
+                {
+                    "1 | Emas Antam 100 gram | Rp245,500,000 | Galeri Emas",
+                    "2 | Emas Antam 10 gram | Rp24,650,000 | Toko Mas Jaya | Cashback",
+                }, ui.Rows());
             });
         }
 
         [Fact]
-        public void Empty_keyword_shows_an_error_and_starts_nothing()
+        public void Panels_fill_under_a_culture_that_groups_digits_with_dots()
+        {
+            Ui.Run(ui =>
+            {
+                ui.Search("Bukalapak", "laptop", 1);
+                Assert.Equal("2 | Laptop Asus ROG Strix G15 | Rp18.999.000 | Toko Laptop Jaya | Cicilan Rp1.583.250/bulan", ui.Rows()[1]);
+                Assert.Equal(new[]
+                {
+                    "Laptop Asus ROG Strix G15 (2) Rp18.999.000", "Laptop Acer Aspire 5 (4) Rp8.299.000",
+                    "Laptop Asus VivoBook 14 (1) Rp7.299.000", "Laptop Lenovo IdeaPad Slim 3 (3) Rp6.799.000", "  ",
+                }, ui.Panel("Top"));
+                Assert.Equal("Laptop Lenovo IdeaPad Slim 3 (3) Rp6.799.000", ui.Panel("Low")[0]);
+                Assert.Empty(ui.Dialogs);
+            }, ui => Thread.CurrentThread.CurrentCulture = new CultureInfo("id-ID"));
+        }
+
+        [Fact]
+        public void Empty_keyword_or_a_page_that_is_no_number_shows_an_error_and_starts_nothing()
         {
             Ui.Run(ui =>
             {
                 ui.Search("Bukalapak", "", 1);
-                Assert.Equal(new[] { "Error: Silahkan masukkan keyword!" }, ui.Dialogs);
+                Ui.Find<TextBox>(ui.Main, "txtPage").Text = "dua";
+                Ui.Find<TextBox>(ui.Main, "txtKeyword").Text = "laptop";
+                Ui.Find<Button>(ui.Main, "btnSearch").PerformClick();
+                Assert.Equal(new[] { "Error: Silahkan masukkan keyword!", "Error: Silahkan masukkan keyword!" }, ui.Dialogs);
                 Assert.Equal("Status: ...", ui.Text("lblStatus"));
                 Assert.Empty(ui.Rows());
             });
