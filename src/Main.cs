@@ -355,9 +355,7 @@ namespace Olshop_Scraper
                                 progressLoading.Value = count + 1;
                                 rows[0] = productName[h].InnerText;
                                 rows[0] = rows[0].Replace("&amp;", "");
-                                string haha = priceProduct[h].ToString();
-                                int id = int.Parse(haha);
-                                rows[1] = "Rp" + id.ToString("N0");
+                                rows[1] = "Rp" + priceProduct[h].ToString("N0");
                                 rows[2] = pelapak[h].InnerText;
                                 rows[3] = cicilan[h].InnerText;
                                 rows[3] = rows[3].Replace("Cicilan mulai ", "Cicilan ");
@@ -642,9 +640,7 @@ namespace Olshop_Scraper
                                 progressLoading.Value = count + 1;
                                 rows[0] = productName[h].InnerText.Trim();
                                 rows[0] = rows[0].Replace("&amp;", "");
-                                string haha = priceProduct[h].ToString();
-                                int id = int.Parse(haha);
-                                rows[1] = "Rp" + id.ToString("N0");
+                                rows[1] = "Rp" + priceProduct[h].ToString("N0");
                                 count += 1;
                                 listView.Items.Add(count.ToString(), 0).SubItems.AddRange(rows);
                             }));
@@ -750,9 +746,7 @@ namespace Olshop_Scraper
                                     progressLoading.Value = count + 1;
                                     rows[0] = productName[h].InnerText.Trim();
                                     rows[0] = rows[0].Replace("&amp;", "");
-                                    string haha = priceProduct[h].ToString();
-                                    int id = int.Parse(haha);
-                                    rows[1] = "Rp" + id.ToString("N0");
+                                    rows[1] = "Rp" + priceProduct[h].ToString("N0");
                                     count += 1;
                                     listView.Items.Add(count.ToString(), 0).SubItems.AddRange(rows);
                                 }));
@@ -1173,19 +1167,18 @@ namespace Olshop_Scraper
         {
             // The row index is used to read the parallel lists (links, images, descriptions,
             // ratings). These only line up when every list got exactly one entry per row.
-            var curIndex = listView.FocusedItem.Index;
-            string index = curIndex.ToString();
-            lblProduk.Text = listView.Items[int.Parse(index)].SubItems[1].Text;
-            lblHarga.Text = listView.Items[int.Parse(index)].SubItems[2].Text;
+            int index = listView.FocusedItem.Index;
+            lblProduk.Text = listView.Items[index].SubItems[1].Text;
+            lblHarga.Text = listView.Items[index].SubItems[2].Text;
 
-            this.urlProduct = linkProduct[int.Parse(index)];
+            this.urlProduct = linkProduct[index];
             lblStatus.Text = "Status: Mencari info produk...";
 
             if (radioBukalapak.Checked)
             {
                 // Bukalapak and Tokopedia set the image at once, then fetch seller, description
                 // and rating on a worker that marshals back to the UI.
-                pictureBox.ImageLocation = imageProduct[int.Parse(index)];
+                pictureBox.ImageLocation = imageProduct[index];
                 Thread scrap = new Thread(scrapeDetails);
                 scrap.Start();
             }
@@ -1193,15 +1186,15 @@ namespace Olshop_Scraper
             {
                 // Lazada takes the description from the search results stored by row, not from the
                 // detail page.
-                lblDeskripsi.Text = "\n" + this.desc[int.Parse(index)];
+                lblDeskripsi.Text = "\n" + this.desc[index];
                 lblDeskripsi.Text = lblDeskripsi.Text + "...";
-                pictureBox.ImageLocation = imageProduct[int.Parse(index)];
+                pictureBox.ImageLocation = imageProduct[index];
                 Thread scrap = new Thread(scrapeDetails);
                 scrap.Start();
             }
             else if (radioTokopedia.Checked)
             {
-                pictureBox.ImageLocation = imageProduct[int.Parse(index)];
+                pictureBox.ImageLocation = imageProduct[index];
                 Thread scrap = new Thread(scrapeDetails);
                 scrap.Start();
             }
