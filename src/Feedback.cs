@@ -30,7 +30,7 @@ namespace Olshop_Scraper
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString() + "\nSilahkan coba lagi nanti", "Tidak Bisa Terhubung Ke Server",
+                    MessageBox.Show(ex.Message + "\nSilahkan coba lagi nanti", "Tidak Bisa Terhubung Ke Server",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }

@@ -72,8 +72,7 @@ namespace Olshop_Scraper
         {
             // The update check only runs when some network interface is up. Otherwise startup
             // continues silently.
-            bool i = NetworkInterface.GetIsNetworkAvailable();
-            if (i)
+            if (NetworkInterface.GetIsNetworkAvailable())
             {
                 checkUpdate();
             }
@@ -129,7 +128,7 @@ namespace Olshop_Scraper
             {
                 // Any failure during the check or download only shows a message, and the form
                 // stays usable.
-                MessageBox.Show(ex.Message.ToString() + "\nTetapi Anda dapat melanjutkan", "Tidak Bisa Terhubung Ke Server", 
+                MessageBox.Show(ex.Message + "\nTetapi Anda dapat melanjutkan", "Tidak Bisa Terhubung Ke Server", 
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
@@ -299,10 +298,9 @@ namespace Olshop_Scraper
                     // view rows across all pages.
                     priceProduct.Clear();
                     i++;
-                    string url = this.baseUrl;
                     // "page=" is followed by '&' in the template, so the number is inserted just
                     // before it. Any other "page=" in the URL would get the number too.
-                    url = this.baseUrl.Replace("page=", "page=" + i);
+                    string url = this.baseUrl.Replace("page=", "page=" + i);
                     string keywords = txtKeyword.Text;
                     keywords = keywords.Replace(" ", "+");
                     HtmlWeb web = new HtmlWeb();
@@ -424,12 +422,11 @@ namespace Olshop_Scraper
                     // image lists accumulate. Their indices match list view rows.
                     priceProduct.Clear();
                     x++;
-                    string url = UrlTokopedia;                 
                     string keywords = txtKeyword.Text;
                     keywords = keywords.Replace(" ", "+");
                     // Each empty placeholder is filled by replacing its "name=" text. Every page
                     // asks for the same 36 rows.
-                    url = UrlTokopedia.Replace("page=", "page=" + x).Replace("&rows=", "&rows=" + (row)).Replace("&q=", "&q=" + keywords);
+                    string url = UrlTokopedia.Replace("page=", "page=" + x).Replace("&rows=", "&rows=" + row).Replace("&q=", "&q=" + keywords);
 
                     using (WebClient client = new WebClient())
                     {
@@ -544,8 +541,6 @@ namespace Olshop_Scraper
                     // switches to 2 (catalog search URL) for the rest of the search.
                     if (lzdVer == 1)
                     {
-                        url = this.UrlLazadaCategory;
-
                         string keywords = txtKeyword.Text;
                         // The category path uses '-' between words, while the catalog query below
                         // uses '+'.
@@ -554,8 +549,6 @@ namespace Olshop_Scraper
                     }
                     else if(lzdVer == 2)
                     {
-                        url = this.UrlLazada;
-
                         string keywords = txtKeyword.Text;
                         keywords = keywords.Replace(" ", "+");
                         url = this.UrlLazada.Replace("page=", "page=" + i);
@@ -607,12 +600,12 @@ namespace Olshop_Scraper
                             // The rating value must contain a '.' with at least one digit after
                             // it, or split[1] throws. That exception aborts the whole page and
                             // sends control to the catch below.
-                            string[] split = mmRat.Split(Convert.ToChar('.'));
+                            string[] split = mmRat.Split('.');
                             // This keeps one decimal digit. For example, "4.56" splits into "4"
                             // and "56", "56" becomes "5,6", splitting on ',' gives "5", and the
                             // stored rating is "4.5".
                             split[1] = split[1].Insert(1, ",");
-                            string[] split2 = split[1].Split(Convert.ToChar(','));
+                            string[] split2 = split[1].Split(',');
                             ratings.Add(split[0] + "." + split2[0]);
                         }
                         else
@@ -664,16 +657,12 @@ namespace Olshop_Scraper
                         priceProduct.Clear();
                         if (lzdVer == 1)
                         {
-                            url = this.UrlLazadaCategory;
-
                             string keywords = txtKeyword.Text;
                             keywords = keywords.Replace(" ", "-");
                             url = UrlLazadaCategory.Replace("page=", "page=" + i).Replace("id", "id/" + keywords);
                         }
                         else if (lzdVer == 2)
                         {
-                            url = this.UrlLazada;
-
                             string keywords = txtKeyword.Text;
                             keywords = keywords.Replace(" ", "+");
                             url = this.UrlLazada.Replace("page=", "page=" + i);
@@ -716,9 +705,9 @@ namespace Olshop_Scraper
                             string mmRat = attribute.Value;
                             if (mmRat != null)
                             {
-                                string[] split = mmRat.Split(Convert.ToChar('.'));
+                                string[] split = mmRat.Split('.');
                                 split[1] = split[1].Insert(1, ",");
-                                string[] split2 = split[1].Split(Convert.ToChar(','));
+                                string[] split2 = split[1].Split(',');
                                 ratings.Add(split[0] + "." + split2[0]);
                             }
                             else
